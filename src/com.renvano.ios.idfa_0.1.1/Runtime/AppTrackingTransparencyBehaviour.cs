@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+
+namespace Lanvora.Client.IOS.IDFA
+{
+    public sealed class AppTrackingTransparencyBehaviour : MonoBehaviour
+    {
+        private TrackingAuthorizationDelegate _callback;
+
+        public void OnTrackingAuthorizationStatusReceived(string status)
+        {
+            try
+            {
+                if (status == null) throw new ArgumentNullException(nameof(status));
+                if (_callback == null) throw new ArgumentNullException(nameof(_callback));
+
+                var trackingAuthorizationStatus = (TrackingAuthorizationStatus)Enum.Parse(
+                    typeof(TrackingAuthorizationStatus),
+                    status);
+                _callback(trackingAuthorizationStatus);
+            }
+            finally
+            {
+                Destroy(gameObject);
+            }
+        }
+
+        public void SetCallback(TrackingAuthorizationDelegate callback)
+        {
+            _callback = callback;
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Lanvora.Client.IOS.IDFA
+{
+    public delegate void TrackingAuthorizationDelegate(TrackingAuthorizationStatus status);
+}

@@ -1,0 +1,10 @@
+namespace Lanvora.Client.IOS.IDFA
+{
+    public enum TrackingAuthorizationStatus
+    {
+        NotDetermined,
+        Restricted,
+        Denied,
+        Authorized
+    }
+}
