@@ -14,10 +14,9 @@ namespace Lanvora.Client.IOS.IDFA
                 if (status == null) throw new ArgumentNullException(nameof(status));
                 if (_callback == null) throw new ArgumentNullException(nameof(_callback));
 
-                var trackingAuthorizationStatus = (TrackingAuthorizationStatus)Enum.Parse(
+                _callback((TrackingAuthorizationStatus)Enum.Parse(
                     typeof(TrackingAuthorizationStatus),
-                    status);
-                _callback(trackingAuthorizationStatus);
+                    status));
             }
             finally
             {
